@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace PlateStatus.Common;
+public class RenderResult
+{
+    public string Id { get; set; }
+
+    public List<float> CenterX { get; set; }
+
+    public List<float> CenterY { get; set; }
+    public int Num { get; set; }
+}
