@@ -1,6 +1,6 @@
 namespace PlateStatus;
 
-public class PlateRenderInput
+public class PlateRenderInput : IPlateRenderInput
 {
     public bool IsNoteDisPlay { get; set; }
     public float Width { get; set; }
