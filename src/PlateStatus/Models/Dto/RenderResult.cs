@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace PlateStatus.Common;
-public class RenderResult
+public class RenderResult : IPlateRenderOutput
 {
     public string Id { get; set; }
 
@@ -9,4 +9,6 @@ public class RenderResult
 
     public List<float> CenterY { get; set; }
     public int Num { get; set; }
+
+    public int GraphicNum => Num;
 }
